@@ -1,0 +1,140 @@
+using System;
+using System.IO;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Text.RegularExpressions;
+using System.Xml;
+using System.Xml.Serialization;
+using Newtonsoft.Json;
+
+namespace LoLStudio2
+{
+	// resizing, image creating, etc.
+	class Helper
+	{
+		// error
+		public static string error;
+
+		// resize image
+		public static Image resizeImage(Image sourceImage, int width, int height)
+		{
+			Image destImage = new Bitmap(sourceImage, width, height);
+			Graphics grahpics = Graphics.FromImage(destImage);
+			grahpics.CompositingQuality = CompositingQuality.HighQuality;
+			grahpics.SmoothingMode = SmoothingMode.HighQuality;
+			grahpics.InterpolationMode = InterpolationMode.HighQualityBicubic;
+			Rectangle rectangle = new Rectangle(0, 0, width, height);
+			grahpics.DrawImage(sourceImage, rectangle);
+			return destImage;
+		}
+
+		// create image from file
+		public static Image createImage(string path)
+		{
+			FileStream stream = new FileStream(path, FileMode.Open, FileAccess.Read);
+			Image image = Image.FromStream(stream);
+			stream.Close();
+			return image;
+		}
+
+		// prepare string
+		public static string normalize(string text, bool lowercase = false, bool inivalue = false)
+		{
+			if (lowercase) text = text.ToLower();
+			if (inivalue) text = Regex.Replace(text, "/[/]/=", string.Empty);
+			else text = Regex.Replace(text, "[^0-9a-zA-Z]", string.Empty);
+			return text;
+		}
+
+		// xml<->object serializer
+		public static bool serialize<T>(T source, string target)
+		{
+			TextWriter writer = null;
+			try
+			{
+				Directory.CreateDirectory(Path.GetDirectoryName(target));
+				XmlSerializer serializer = new XmlSerializer(typeof(T));
+				writer = new StreamWriter(target);
+				serializer.Serialize(writer, source);
+				writer.Close();
+				return true;
+			}
+			catch (Exception ex)
+			{
+				error = ex.Message;
+				if (writer != null) writer.Close();
+				return false;
+			}
+		}
+		public static T deserialize<T>(string source) where T : class
+		{
+			TextReader reader = null;
+			try
+			{
+				Directory.CreateDirectory(Path.GetDirectoryName(source));
+				XmlSerializer deserializer = new XmlSerializer(typeof(T));
+				reader = new StreamReader(source);
+				T result = (T)deserializer.Deserialize(XmlReader.Create(reader, safeSettings()));
+				reader.Close();
+				return result;
+			}
+			catch (Exception ex)
+			{
+				error = ex.Message;
+				if (reader != null) reader.Close();
+				return null;
+			}
+		}
+		//deserializer unsafe
+		public static T deserialize2<T>(string source) where T : class
+		{
+			TextReader reader = null;
+			Directory.CreateDirectory(Path.GetDirectoryName(source));
+			XmlSerializer deserializer = new XmlSerializer(typeof(T));
+			reader = new StreamReader(source);
+			T result = (T)deserializer.Deserialize(XmlReader.Create(reader, safeSettings()));
+			reader.Close();
+			return result;
+		}
+
+		// xml reader settings without dtd and external resources
+		private static XmlReaderSettings safeSettings()
+		{
+			XmlReaderSettings settings = new XmlReaderSettings();
+			settings.DtdProcessing = DtdProcessing.Prohibit;
+			settings.XmlResolver = null;
+			return settings;
+		}
+
+		public static bool serializeJSON<T>(T source, string targetfile)
+		{
+			try
+			{
+				StreamWriter writer = new StreamWriter(targetfile);
+				string stuff = JsonConvert.SerializeObject(source);
+				writer.Write(stuff);
+				writer.Close();
+				return true;
+			}
+			catch (Exception ex)
+			{
+				return false;
+			}
+		}
+		public static T deserializeJSON<T>(string sourcefile) where T : class
+		{
+			try
+			{
+				StreamReader reader = new StreamReader(sourcefile);
+				string stuff = reader.ReadToEnd();
+				reader.Close();
+				T result = JsonConvert.DeserializeObject<T>(stuff);
+				return result;
+			}
+			catch (Exception ex)
+			{
+				return null;
+			}
+		}
+	}
+}
