@@ -90,6 +90,7 @@ namespace LoLStudio2
             tlpRating.Controls.Add(Factory.createStatBar(10, champion.ratingDefense, 0, 0));
 
             nudLevel.Value = 20;
+            createLevelTable(champion);
            
         }
 

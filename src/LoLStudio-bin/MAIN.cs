@@ -2437,9 +2437,10 @@ namespace LoLStudio2
             lChampionTags.Text = "";
             lChampionTags.Text = champion.tags;
 
-            nudLiked.Value = champion.custom.liked;
+            int liked = champion.custom.liked, won = champion.custom.won;
             nudPlayed.Value = champion.custom.played;
-            nudWon.Value = champion.custom.won;
+            nudLiked.Value = liked;
+            nudWon.Value = won;
 
 
             syncCustomTags(champion);

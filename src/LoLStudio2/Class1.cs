@@ -509,6 +509,7 @@ namespace LoLStudio2
 
         public void calculate()
         {
+            success = fun = 0;
             if (won != 0)
             {
                 decimal d = ((decimal) won/(decimal) played)*100;

@@ -125,7 +125,7 @@ namespace LoLStudio2
 				Messenger.send(MsgType.log, "(date) not valid: " + item.name);
 				return null;
 			}
-			item.button = Factory.createItemButton(item, Global.settings.championSizeInt, Global.settings.championSizeInt);
+			item.button = Factory.createItemButton(item, Global.settings.itemSizeInt, Global.settings.itemSizeInt);
 			foreach(Category cat in item.categories) if (string.IsNullOrEmpty(cat.name))
 			{
 				Messenger.send(MsgType.log, "(category) not valid: " + item.name);
@@ -328,7 +328,7 @@ namespace LoLStudio2
 					a.iconImage = bin.Properties.Resources.icon;
 				}
 			}
-			champion.button = Factory.createChampionButton(champion, Global.settings.itemSizeInt, Global.settings.itemSizeInt);
+			champion.button = Factory.createChampionButton(champion, Global.settings.championSizeInt, Global.settings.championSizeInt);
 
 			// load set
 			if (!loadSet(champion))
@@ -355,6 +355,7 @@ namespace LoLStudio2
 			{
 				champion.custom = new Custom();
 			}
+			foreach (string tag in champion.custom.tags) champion.tags += "," + tag;
 			return true;
 		}
 
@@ -385,7 +386,7 @@ namespace LoLStudio2
 		// set sync
 		public static bool syncSet(Champion champion)
 		{
-			string fulllolfolder = Path.Combine(Global.settings.pathLoL, "Config\\Champions\\" + champion.name + "\\Recommended");
+			string fulllolfolder = Path.Combine(Global.settings.pathLoL, "Config", "Champions", champion.name, "Recommended");
 			Directory.CreateDirectory(fulllolfolder);
 			try
 			{
