@@ -5,6 +5,8 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("LoLStudio2.Tests")]
+
 namespace LoLStudio2
 {
     static class Program
