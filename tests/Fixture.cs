@@ -115,6 +115,12 @@ namespace LoLStudio2.Tests
             raise(champion(name).button, "OnClick", EventArgs.Empty);
         }
 
+        // drags source onto target and lets it go
+        protected void drop(Control source, Control target)
+        {
+            raise(target, "OnDragDrop", new DragEventArgs(new DataObject(source), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+        }
+
         protected void clickItem(Control button)
         {
             raise(button, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));

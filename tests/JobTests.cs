@@ -232,7 +232,7 @@ namespace LoLStudio2.Tests
             Label slot = (Label)block.Controls[1];
             Assert.AreEqual("0000", slot.Tag);
 
-            raise(slot, "OnDragDrop", new DragEventArgs(new DataObject(item(1036).button), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+            drop(item(1036).button, slot);
             Assert.AreEqual("1036", slot.Tag);
             Assert.AreEqual("1", slot.Controls[0].Text);
             Assert.AreEqual("0000", block.Controls[2].Tag);

@@ -188,9 +188,9 @@ namespace LoLStudio2.Tests
             clickChampion("Annie");
             get<ComboBox>("cbMode").SelectedIndex = 1;
             Control block = grid.Controls[0];
-            raise(block.Controls[1], "OnDragDrop", new DragEventArgs(new DataObject(item(3146).button), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
-            raise(block.Controls[2], "OnDragDrop", new DragEventArgs(new DataObject(item(1036).button), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
-            raise(block.Controls[1], "OnDragDrop", new DragEventArgs(new DataObject(block.Controls[3]), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+            drop(item(3146).button, block.Controls[1]);
+            drop(item(1036).button, block.Controls[2]);
+            drop(block.Controls[3], block.Controls[1]);
             Assert.AreEqual(new object[] { "1036", "0000" }, block.Controls.Cast<Control>().Skip(1).Select(c => c.Tag).ToArray());
             call("copyToSummonersRiftToolStripMenuItem_Click");
             Set saved = Helper.deserializeJSON<Set>(path("Data", "Champions", "Annie", "set.json"));
