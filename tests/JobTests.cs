@@ -185,18 +185,17 @@ namespace LoLStudio2.Tests
         {
             load();
             clickChampion("Annie");
-            get<NumericUpDown>("nudPlayed").Value = 3;
-            get<NumericUpDown>("nudLiked").Value = 1;
-            get<NumericUpDown>("nudWon").Value = 2;
+            get<NumericUpDown>("nudPlayed").Value = 300;
+            get<NumericUpDown>("nudLiked").Value = 100;
+            get<NumericUpDown>("nudWon").Value = 200;
             Custom custom = champion("Annie").custom;
-            Assert.AreEqual(new[] { 67, 33, 10 }, new[] { custom.success, custom.fun, custom.love });
+            Assert.AreEqual(new[] { 67, 33, 1000 }, new[] { custom.success, custom.fun, custom.love });
 
             clickChampion("Garen");
             clickChampion("Annie");
-            Assert.AreEqual(1, get<NumericUpDown>("nudLiked").Value);
-            Assert.AreEqual(2, get<NumericUpDown>("nudWon").Value);
+            Assert.AreEqual(new[] { 300m, 100m, 200m }, new[] { get<NumericUpDown>("nudPlayed").Value, get<NumericUpDown>("nudLiked").Value, get<NumericUpDown>("nudWon").Value });
             Custom saved = Helper.deserialize<Custom>(path("Data", "Champions", "Annie", "custom.xml"));
-            Assert.AreEqual(new[] { 3, 1, 2 }, new[] { saved.played, saved.liked, saved.won });
+            Assert.AreEqual(new[] { 300, 100, 200 }, new[] { saved.played, saved.liked, saved.won });
         }
 
         [Test]
@@ -331,17 +330,20 @@ namespace LoLStudio2.Tests
         [Test]
         public void J16_messaging()
         {
-            Receiver receiver = new Receiver();
+            // a receiver that unsubscribes and throws while handling neither stops the others nor hides the error
+            Receiver receiver = new Receiver(), failing = new Receiver { fail = true };
+            Messenger.subscribe(failing, MsgType.log);
             Messenger.subscribe(receiver, MsgType.log);
             Messenger.send(MsgType.test, "test");
-            Messenger.send(MsgType.log, "one", true);
+            Assert.Throws<AggregateException>(() => Messenger.send(MsgType.log, "one", true));
             Messenger.unsubscribe(receiver, MsgType.log);
             Messenger.send(MsgType.log, "two");
             Assert.AreEqual(new object[] { "one", true }, receiver.received.Single().message);
 
+            Msg.register(failing, new Msg.status());
             Msg.register(receiver, new Msg.status());
             Msg.send(new Msg.shutdown());
-            Msg.send(new Msg.status(42));
+            Assert.Throws<AggregateException>(() => Msg.send(new Msg.status(42)));
             Msg.unregister(receiver, new Msg.status());
             Msg.send(new Msg.status(7));
             Assert.AreEqual(42, ((Msg.status)receiver.msgs.Single()).value);
@@ -351,8 +353,17 @@ namespace LoLStudio2.Tests
         {
             public List<Message> received = new List<Message>();
             public List<Msg> msgs = new List<Msg>();
-            public void msgReceive(Message message) { received.Add(message); }
-            public void MsgReceive(Msg message) { msgs.Add(message); }
+            public bool fail;
+            public void msgReceive(Message message)
+            {
+                if (fail) { Messenger.unsubscribe(this, message.type); throw new InvalidOperationException(); }
+                received.Add(message);
+            }
+            public void MsgReceive(Msg message)
+            {
+                if (fail) { Msg.unregister(this, message); throw new InvalidOperationException(); }
+                msgs.Add(message);
+            }
         }
     }
 }

@@ -1567,6 +1567,7 @@ namespace LoLStudio2
             // nudPlayed
             // 
             this.nudPlayed.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudPlayed.Maximum = int.MaxValue;
             this.nudPlayed.Location = new System.Drawing.Point(225, 44);
             this.nudPlayed.Name = "nudPlayed";
             this.nudPlayed.Size = new System.Drawing.Size(50, 20);
@@ -1577,6 +1578,7 @@ namespace LoLStudio2
             // nudLiked
             // 
             this.nudLiked.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudLiked.Maximum = int.MaxValue;
             this.nudLiked.Location = new System.Drawing.Point(225, 68);
             this.nudLiked.Name = "nudLiked";
             this.nudLiked.Size = new System.Drawing.Size(50, 20);
@@ -1587,6 +1589,7 @@ namespace LoLStudio2
             // nudWon
             // 
             this.nudWon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudWon.Maximum = int.MaxValue;
             this.nudWon.Location = new System.Drawing.Point(225, 92);
             this.nudWon.Name = "nudWon";
             this.nudWon.Size = new System.Drawing.Size(50, 20);
@@ -2351,7 +2354,7 @@ namespace LoLStudio2
                 else
                     pbLoad.Value += 15;
                 lLoad.Text = message.message[0].ToString();
-                if ((bool)message.message[1])
+                if (message.message.Length > 1 && (bool)message.message[1])
                 {
                     pbLoad.Value = 0;
                     lLoad.Text = "";

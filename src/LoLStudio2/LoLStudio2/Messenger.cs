@@ -24,13 +24,16 @@ namespace LoLStudio2 {
         private static List<Tuple<MsgType, MsgReceiver>> targets = new List<Tuple<MsgType, MsgReceiver>>();
 
         public static void send(Message message) {
-            try {
-                foreach (var target in targets)
-                    if (message.type == target.Item1)
+            var errors = new List<Exception>();
+            foreach (var target in targets.ToArray())
+                if (message.type == target.Item1)
+                    try {
                         target.Item2.msgReceive(message);
-            } catch (Exception) {
-                
-            }
+                    } catch (Exception e) {
+                        errors.Add(e);
+                    }
+            if (errors.Count > 0)
+                throw new AggregateException(errors);
         }
 
         public static void send(MsgType type) {
@@ -100,11 +103,14 @@ namespace LoLStudio2 {
         }
 
         public static void send(Msg message) {
-            try {
-                foreach (var target in targets)
-                    if (target.Item1 == message.GetType())
+            var errors = new List<Exception>();
+            foreach (var target in targets.ToArray())
+                if (target.Item1 == message.GetType())
+                    try {
                         target.Item2.MsgReceive(message);
-            } catch (Exception) { }
+                    } catch (Exception e) { errors.Add(e); }
+            if (errors.Count > 0)
+                throw new AggregateException(errors);
         }
 
         // Thread alerts
