@@ -126,8 +126,8 @@ namespace LoLStudio2
         private ToolStripMenuItem copyToCrystalScarToolStripMenuItem;
         private ToolStripMenuItem copyToTwistedTreelineToolStripMenuItem;
         private ToolStripMenuItem copyToCustom1ToolStripMenuItem;
-        private ToolStripMenuItem copyToCustom1ToolStripMenuItem1;
-        private ToolStripMenuItem copyToCustom1ToolStripMenuItem2;
+        private ToolStripMenuItem copyToCustom2ToolStripMenuItem;
+        private ToolStripMenuItem copyToCustom3ToolStripMenuItem;
         private CheckBox cbDeploy;
         private Label hChampion;
         private Label label18;
@@ -295,8 +295,8 @@ namespace LoLStudio2
             this.copyToCrystalScarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.copyToTwistedTreelineToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.copyToCustom1ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.copyToCustom1ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.copyToCustom1ToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.copyToCustom2ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.copyToCustom3ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.hSet = new System.Windows.Forms.Label();
             this.tabMain.SuspendLayout();
             this.tabWelcome.SuspendLayout();
@@ -992,7 +992,7 @@ namespace LoLStudio2
             this.cbCrit.TabIndex = 30;
             this.cbCrit.Text = "Critical Strike";
             this.cbCrit.UseVisualStyleBackColor = false;
-            this.cbCrit.CheckStateChanged += new System.EventHandler(this.cCrit_CheckedChanged);
+            this.cbCrit.CheckStateChanged += new System.EventHandler(this.cbCrit_CheckedChanged);
             this.cbCrit.MouseUp += new System.Windows.Forms.MouseEventHandler(this.checkbox_filter_rmb);
             // 
             // cbLifeSteal
@@ -1912,8 +1912,8 @@ namespace LoLStudio2
             this.copyToCrystalScarToolStripMenuItem,
             this.copyToTwistedTreelineToolStripMenuItem,
             this.copyToCustom1ToolStripMenuItem,
-            this.copyToCustom1ToolStripMenuItem1,
-            this.copyToCustom1ToolStripMenuItem2});
+            this.copyToCustom2ToolStripMenuItem,
+            this.copyToCustom3ToolStripMenuItem});
             this.cmsCopy.Name = "cmsCopy";
             this.cmsCopy.Size = new System.Drawing.Size(208, 180);
             // 
@@ -1959,19 +1959,19 @@ namespace LoLStudio2
             this.copyToCustom1ToolStripMenuItem.Text = "Copy to Custom 1";
             this.copyToCustom1ToolStripMenuItem.Click += new System.EventHandler(this.copyToCustom1ToolStripMenuItem_Click);
             // 
-            // copyToCustom1ToolStripMenuItem1
+            // copyToCustom2ToolStripMenuItem
             // 
-            this.copyToCustom1ToolStripMenuItem1.Name = "copyToCustom1ToolStripMenuItem1";
-            this.copyToCustom1ToolStripMenuItem1.Size = new System.Drawing.Size(207, 22);
-            this.copyToCustom1ToolStripMenuItem1.Text = "Copy to Custom 2";
-            this.copyToCustom1ToolStripMenuItem1.Click += new System.EventHandler(this.copyToCustom1ToolStripMenuItem1_Click);
+            this.copyToCustom2ToolStripMenuItem.Name = "copyToCustom2ToolStripMenuItem";
+            this.copyToCustom2ToolStripMenuItem.Size = new System.Drawing.Size(207, 22);
+            this.copyToCustom2ToolStripMenuItem.Text = "Copy to Custom 2";
+            this.copyToCustom2ToolStripMenuItem.Click += new System.EventHandler(this.copyToCustom2ToolStripMenuItem_Click);
             // 
-            // copyToCustom1ToolStripMenuItem2
+            // copyToCustom3ToolStripMenuItem
             // 
-            this.copyToCustom1ToolStripMenuItem2.Name = "copyToCustom1ToolStripMenuItem2";
-            this.copyToCustom1ToolStripMenuItem2.Size = new System.Drawing.Size(207, 22);
-            this.copyToCustom1ToolStripMenuItem2.Text = "Copy to Custom 3";
-            this.copyToCustom1ToolStripMenuItem2.Click += new System.EventHandler(this.copyToCustom1ToolStripMenuItem2_Click);
+            this.copyToCustom3ToolStripMenuItem.Name = "copyToCustom3ToolStripMenuItem";
+            this.copyToCustom3ToolStripMenuItem.Size = new System.Drawing.Size(207, 22);
+            this.copyToCustom3ToolStripMenuItem.Text = "Copy to Custom 3";
+            this.copyToCustom3ToolStripMenuItem.Click += new System.EventHandler(this.copyToCustom3ToolStripMenuItem_Click);
             // 
             // hSet
             // 
@@ -2334,7 +2334,7 @@ namespace LoLStudio2
             Global.data.championsgui.Sort(delegate(Champion d1, Champion d2) { return d1.displayName.CompareTo(d2.displayName); });
 
             populateChampions();
-            populatItems();
+            populateItems();
 
             this.Enabled = true;
         }
@@ -2398,9 +2398,9 @@ namespace LoLStudio2
             }
         }
 
-        public void displayItem(string number)
+        public void displayItem(string id)
         {
-            Item item = Global.getItemByID(number, null);
+            Item item = Global.getItemByID(id, null);
             Global.data.item = item;
 
             lItemName.Text = item.name + "  ( " + item.pricefull.ToString() + "G )";
@@ -2464,7 +2464,7 @@ namespace LoLStudio2
             }
         }
 
-        private void populatItems()
+        private void populateItems()
         {
             flpItem.Controls.Clear();
             foreach (Item item in Global.data.itemsgui)
@@ -2482,25 +2482,24 @@ namespace LoLStudio2
             Item item = Global.getItemByID(label.Tag.ToString(), null);
             tt.ToolTipTitle = item.name + " (" + item.price + "G)";
 
-            string tmp = "";
-            string txt = "";
-            string[] split = item.description.Split(' ');
-            foreach (string s in split)
+            string line = "";
+            string text = "";
+            foreach (string word in item.description.Split(' '))
             {
-                tmp += s;
-                if (tmp.Length > 50)
+                line += word;
+                if (line.Length > 50)
                 {
-                    txt += tmp + "\n";
-                    tmp = "";
+                    text += line + "\n";
+                    line = "";
                 }
                 else
                 {
-                    tmp += " ";
+                    line += " ";
                 }
             }
-            txt += tmp;
+            text += line;
 
-            tt.SetToolTip(label, txt);
+            tt.SetToolTip(label, text);
         }
 
         public void showChampionPopup(Label label)
@@ -2509,9 +2508,9 @@ namespace LoLStudio2
             Champion champ = Global.getChampionByID(label.Tag.ToString(), null);
             tt.ToolTipTitle = champ.displayName + " (" + champ.title + ")";
 
-            string txt = "played: " + champ.custom.played + "  liked: " + champ.custom.liked + "  won: " + champ.custom.won;
+            string text = "played: " + champ.custom.played + "  liked: " + champ.custom.liked + "  won: " + champ.custom.won;
 
-            tt.SetToolTip(label, txt);
+            tt.SetToolTip(label, text);
         }
 
 
@@ -2709,7 +2708,7 @@ namespace LoLStudio2
             else if (cbItemSort.SelectedIndex == 8)
                 Global.data.itemsgui.Sort(delegate(Item d1, Item d2) { return -d1.flatMagicResistMod.CompareTo(d2.flatMagicResistMod); });
 
-            populatItems();
+            populateItems();
         }
 
 
@@ -3033,7 +3032,7 @@ namespace LoLStudio2
             filterAdd((CheckBox)sender, false, "life_steal");
         }
 
-        private void cCrit_CheckedChanged(object sender, EventArgs e)
+        private void cbCrit_CheckedChanged(object sender, EventArgs e)
         {
             filterAdd((CheckBox)sender, false, "critical_strike");
         }
@@ -3172,14 +3171,14 @@ namespace LoLStudio2
         {
             if (e.Button == System.Windows.Forms.MouseButtons.Right)
             {
-                CheckBox CB = (CheckBox)sender;
-                if (CB.CheckState == System.Windows.Forms.CheckState.Indeterminate)
+                CheckBox checkBox = (CheckBox)sender;
+                if (checkBox.CheckState == System.Windows.Forms.CheckState.Indeterminate)
                 {
-                    CB.CheckState = System.Windows.Forms.CheckState.Unchecked;
+                    checkBox.CheckState = System.Windows.Forms.CheckState.Unchecked;
                 }
                 else
                 {
-                    CB.CheckState = System.Windows.Forms.CheckState.Indeterminate;
+                    checkBox.CheckState = System.Windows.Forms.CheckState.Indeterminate;
                 }
             }
         }
@@ -3281,7 +3280,7 @@ namespace LoLStudio2
             bSaveSet_Click(sender, e);
         }
 
-        private void copyToCustom1ToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void copyToCustom2ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             cbMode.Tag = "noaction";
             cbMode.SelectedIndex = 2;
@@ -3297,7 +3296,7 @@ namespace LoLStudio2
             bSaveSet_Click(sender, e);
         }
 
-        private void copyToCustom1ToolStripMenuItem2_Click(object sender, EventArgs e)
+        private void copyToCustom3ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             cbMode.Tag = "noaction";
             cbMode.SelectedIndex = 2;
