@@ -8,44 +8,44 @@ namespace LoLStudio2 {
 
         // Creates the champion buttons
         public static Label createChampionButton(Champion champion, int width, int height, int margin = 1, int padding = 0) {
-            Label object1 = new Label() { AutoSize = false, BackColor = Color.Black, Height = width, Width = height, BorderStyle = System.Windows.Forms.BorderStyle.None, Margin = new System.Windows.Forms.Padding(margin), Padding = new System.Windows.Forms.Padding(padding) };
-            object1.Image = Helper.resizeImage(champion.iconImage, width - 2, height - 2);
+            Label button = new Label() { AutoSize = false, BackColor = Color.Black, Height = width, Width = height, BorderStyle = System.Windows.Forms.BorderStyle.None, Margin = new System.Windows.Forms.Padding(margin), Padding = new System.Windows.Forms.Padding(padding) };
+            button.Image = Helper.resizeImage(champion.iconImage, width - 2, height - 2);
             if (champion.iconImage.Tag != null) {
-                object1.Text = champion.displayName;
-                object1.ForeColor = Color.White;
+                button.Text = champion.displayName;
+                button.ForeColor = Color.White;
             }
-            object1.Tag = champion.id;
-            object1.MouseEnter += championEnterHandler;
-            object1.Click += championClickHandler;
-            return object1;
+            button.Tag = champion.id;
+            button.MouseEnter += championEnterHandler;
+            button.Click += championClickHandler;
+            return button;
         }
 
         // Creates the item buttons
         public static Label createItemButton(Item item, int width, int height, bool recommended = false, int margin = 1, int padding = 0) {
-            Label object1 = new Label() { AutoSize = false, BackColor = Color.Black, Height = width, Width = height, BorderStyle = System.Windows.Forms.BorderStyle.None, Margin = new System.Windows.Forms.Padding(margin), Padding = new System.Windows.Forms.Padding(padding) };
-            object1.Image = Helper.resizeImage(item.iconImage, width - 2, height - 2);
+            Label button = new Label() { AutoSize = false, BackColor = Color.Black, Height = width, Width = height, BorderStyle = System.Windows.Forms.BorderStyle.None, Margin = new System.Windows.Forms.Padding(margin), Padding = new System.Windows.Forms.Padding(padding) };
+            button.Image = Helper.resizeImage(item.iconImage, width - 2, height - 2);
             if (item.iconImage.Tag != null) {
-                object1.Text = item.name;
-                object1.ForeColor = Color.White;
+                button.Text = item.name;
+                button.ForeColor = Color.White;
             }
-            object1.Tag = item.id.ToString();
-            object1.MouseDown += new MouseEventHandler(itemDownHandler);
-            object1.MouseMove += new MouseEventHandler(itemMoveHandler);
-            object1.MouseUp += new MouseEventHandler(itemUpHandler);
-            object1.MouseEnter += new EventHandler(itemEnterHandler);
+            button.Tag = item.id.ToString();
+            button.MouseDown += new MouseEventHandler(itemDownHandler);
+            button.MouseMove += new MouseEventHandler(itemMoveHandler);
+            button.MouseUp += new MouseEventHandler(itemUpHandler);
+            button.MouseEnter += new EventHandler(itemEnterHandler);
             if (recommended) {
-                object1.AllowDrop = true;
-                object1.DragEnter += new DragEventHandler(dragEnter);
-                object1.DragDrop += new DragEventHandler(dragDrop);
+                button.AllowDrop = true;
+                button.DragEnter += new DragEventHandler(dragEnter);
+                button.DragDrop += new DragEventHandler(dragDrop);
             }
-            return object1;
+            return button;
         }
 
         // Creates gameplay tips under items
         public static Label createItemLabel(string text, int width, int height, int margin = 1, int padding = 0) {
-            Label object1 = new Label() { AutoSize = false, Text = text, BackColor = Color.Transparent, Width = width, Height = height, Margin = new System.Windows.Forms.Padding(margin), Padding = new System.Windows.Forms.Padding(padding), TextAlign = ContentAlignment.TopCenter };
-            object1.Font = new Font(object1.Font, FontStyle.Bold);
-            return object1;
+            Label label = new Label() { AutoSize = false, Text = text, BackColor = Color.Transparent, Width = width, Height = height, Margin = new System.Windows.Forms.Padding(margin), Padding = new System.Windows.Forms.Padding(padding), TextAlign = ContentAlignment.TopCenter };
+            label.Font = new Font(label.Font, FontStyle.Bold);
+            return label;
         }
 
         // Creates picture labels
@@ -144,7 +144,7 @@ namespace LoLStudio2 {
 
         // grid mode events
         public static void categoryTextChanged(object sender, KeyPressEventArgs e) {
-            if (e.KeyChar == 8) return;
+            if (e.KeyChar == (char)Keys.Back) return;
             // accept only alphanumeric and spaces
             if (!Regex.IsMatch(e.KeyChar.ToString(), @"[0-9a-zA-Z ]")) {
                 e.Handled = true;
@@ -154,7 +154,7 @@ namespace LoLStudio2 {
             if (target.Text.Length > 40) e.Handled = true;
         }
         public static void counterTextChanged(object sender, KeyPressEventArgs e) {
-            if (e.KeyChar == 8) return;
+            if (e.KeyChar == (char)Keys.Back) return;
             // accept only digits and spaces
             if (!Regex.IsMatch(e.KeyChar.ToString(), @"[0-9 ]")) {
                 e.Handled = true;
@@ -178,25 +178,25 @@ namespace LoLStudio2 {
             Label selected = (Label)sender;
             MAIN.main.displayItem(selected.Tag.ToString());
         }
-        static bool md = false;
-        static Point mp = Control.MousePosition;
+        static bool mouseDown = false;
+        static Point mouseDownPosition = Control.MousePosition;
         public static void itemDownHandler(object sender, EventArgs e) {
-            md = true;
-            mp = Control.MousePosition;
+            mouseDown = true;
+            mouseDownPosition = Control.MousePosition;
         }
         public static void itemMoveHandler(object sender, EventArgs e) {
-            if (md) {
-                var offsetx = Math.Abs(Control.MousePosition.X - mp.X);
-                var offsety = Math.Abs(Control.MousePosition.Y - mp.Y);
+            if (mouseDown) {
+                var offsetx = Math.Abs(Control.MousePosition.X - mouseDownPosition.X);
+                var offsety = Math.Abs(Control.MousePosition.Y - mouseDownPosition.Y);
                 if (offsetx > 20 || offsety > 20) {
-                    md = false;
+                    mouseDown = false;
                     var selected = (Label)sender;
                     MAIN.main.DoDragDrop(selected, DragDropEffects.Copy);
                 }
             }
         }
         public static void itemUpHandler(object sender, EventArgs e) {
-            md = false;
+            mouseDown = false;
             Label selected = (Label)sender;
             if (selected.Tag.ToString() == "0000") return;
             MAIN.main.displayItem(selected.Tag.ToString());

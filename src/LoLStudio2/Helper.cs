@@ -19,12 +19,12 @@ namespace LoLStudio2
 		public static Image resizeImage(Image sourceImage, int width, int height)
 		{
 			Image destImage = new Bitmap(sourceImage, width, height);
-			Graphics grahpics = Graphics.FromImage(destImage);
-			grahpics.CompositingQuality = CompositingQuality.HighQuality;
-			grahpics.SmoothingMode = SmoothingMode.HighQuality;
-			grahpics.InterpolationMode = InterpolationMode.HighQualityBicubic;
+			Graphics graphics = Graphics.FromImage(destImage);
+			graphics.CompositingQuality = CompositingQuality.HighQuality;
+			graphics.SmoothingMode = SmoothingMode.HighQuality;
+			graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
 			Rectangle rectangle = new Rectangle(0, 0, width, height);
-			grahpics.DrawImage(sourceImage, rectangle);
+			graphics.DrawImage(sourceImage, rectangle);
 			return destImage;
 		}
 
@@ -86,7 +86,7 @@ namespace LoLStudio2
 			}
 		}
 		//deserializer unsafe
-		public static T deserialize2<T>(string source) where T : class
+		public static T deserializeUnsafe<T>(string source) where T : class
 		{
 			TextReader reader = null;
 			Directory.CreateDirectory(Path.GetDirectoryName(source));
@@ -111,8 +111,8 @@ namespace LoLStudio2
 			try
 			{
 				StreamWriter writer = new StreamWriter(targetfile);
-				string stuff = JsonConvert.SerializeObject(source);
-				writer.Write(stuff);
+				string json = JsonConvert.SerializeObject(source);
+				writer.Write(json);
 				writer.Close();
 				return true;
 			}
@@ -126,9 +126,9 @@ namespace LoLStudio2
 			try
 			{
 				StreamReader reader = new StreamReader(sourcefile);
-				string stuff = reader.ReadToEnd();
+				string json = reader.ReadToEnd();
 				reader.Close();
-				T result = JsonConvert.DeserializeObject<T>(stuff);
+				T result = JsonConvert.DeserializeObject<T>(json);
 				return result;
 			}
 			catch (Exception ex)
