@@ -30,7 +30,6 @@ namespace LoLStudio2
             lHistory.Text = champion.description;
             lHistory.Refresh();
 
-            lTags.Text = "";
             lTags.Text = champion.tags;
 
             tlpSpells.Controls.Clear();
@@ -152,11 +151,11 @@ namespace LoLStudio2
             tlpLevel.Controls.Add(Factory.createTableLabel("Range", false, 106, 2, 0));
             tlpLevel.Controls.Add(Factory.createTableLabel(champion.range.ToString(), false, 46, 2, 0));
             tlpLevel.Controls.Add(Factory.createTableLabel("0", false, 46, 2, 0));
-            tlpLevel.Controls.Add(Factory.createTableLabel((champion.range).ToString(), false, 46, 2, 0));
+            tlpLevel.Controls.Add(Factory.createTableLabel(champion.range.ToString(), false, 46, 2, 0));
             tlpLevel.Controls.Add(Factory.createTableLabel("MoveSpeed", false, 106, 2, 0));
-            tlpLevel.Controls.Add(Factory.createTableLabel((champion.moveSpeed).ToString(), false, 46, 2, 0));
+            tlpLevel.Controls.Add(Factory.createTableLabel(champion.moveSpeed.ToString(), false, 46, 2, 0));
             tlpLevel.Controls.Add(Factory.createTableLabel("0", false, 46, 2, 0));
-            tlpLevel.Controls.Add(Factory.createTableLabel((champion.moveSpeed).ToString(), false, 46, 2, 0));
+            tlpLevel.Controls.Add(Factory.createTableLabel(champion.moveSpeed.ToString(), false, 46, 2, 0));
         }
 
         public class NoWheelNumericUpDown : NumericUpDown

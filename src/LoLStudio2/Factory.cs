@@ -77,7 +77,6 @@ namespace LoLStudio2 {
             output.ForeColor = System.Drawing.SystemColors.WindowText;
             output.Margin = new System.Windows.Forms.Padding(4, 5, 0, 0);
             output.TextAlign = HorizontalAlignment.Left;
-            output.Font = new Font(output.Font, FontStyle.Bold);
             output.ContextMenuStrip = MAIN.cms;
             output.KeyPress += new KeyPressEventHandler(categoryTextChanged);
             return output;

@@ -368,19 +368,19 @@ namespace LoLStudio2
 		// set loader
 		private static bool loadSet(Champion champion)
 		{
-			champion.@set = Helper.deserializeJSON<Set>(Path.Combine(champion.folder, "set.json"));
-			if (champion.@set == null)
+			champion.set = Helper.deserializeJSON<Set>(Path.Combine(champion.folder, "set.json"));
+			if (champion.set == null)
 			{
-				champion.@set = Helper.deserializeJSON<Set>(Path.Combine(champion.folder, "riot.json"));
+				champion.set = Helper.deserializeJSON<Set>(Path.Combine(champion.folder, "riot.json"));
 			}
-			if (champion.@set == null) champion.@set = new Set(champion.displayName, "Custom", "LoLStudio");
+			if (champion.set == null) champion.set = new Set(champion.displayName, "Custom", "LoLStudio");
 			return true;
 		}
 		
 		// set saver
 		public static void saveSet(Champion champion)
 		{
-			Helper.serializeJSON<Set>(champion.@set, Path.Combine(champion.folder, "set.json"));
+			Helper.serializeJSON<Set>(champion.set, Path.Combine(champion.folder, "set.json"));
 		}
 		
 		// set sync
@@ -400,41 +400,41 @@ namespace LoLStudio2
 			{
 				return false;
 			}
-			if (!champion.@set.deploy) return true;
-			if (champion.@set.anydeploy)
+			if (!champion.set.deploy) return true;
+			if (champion.set.anydeploy)
 			{
-				if (!Helper.serializeJSON<Recommended>(champion.@set.any, Path.Combine(fulllolfolder, "LoLStudio2any.json")))
+				if (!Helper.serializeJSON<Recommended>(champion.set.any, Path.Combine(fulllolfolder, "LoLStudio2any.json")))
 				{
-					champion.@set.anydeploy = false;
+					champion.set.anydeploy = false;
 				}
 				return true;
 			}
-			if (champion.@set.aramdeploy)
+			if (champion.set.aramdeploy)
 			{
-				if (!Helper.serializeJSON<Recommended>(champion.@set.aram, Path.Combine(fulllolfolder, "LoLStudio2aram.json")))
+				if (!Helper.serializeJSON<Recommended>(champion.set.aram, Path.Combine(fulllolfolder, "LoLStudio2aram.json")))
 				{
-					champion.@set.aramdeploy = false;
+					champion.set.aramdeploy = false;
 				}
 			}
-			if (champion.@set.classicdeploy)
+			if (champion.set.classicdeploy)
 			{
-				if (!Helper.serializeJSON<Recommended>(champion.@set.classic, Path.Combine(fulllolfolder, "LoLStudio2classic.json")))
+				if (!Helper.serializeJSON<Recommended>(champion.set.classic, Path.Combine(fulllolfolder, "LoLStudio2classic.json")))
 				{
-					champion.@set.classicdeploy = false;
+					champion.set.classicdeploy = false;
 				}
 			}
-			if (champion.@set.dominiondeploy)
+			if (champion.set.dominiondeploy)
 			{
-				if (!Helper.serializeJSON<Recommended>(champion.@set.dominion, Path.Combine(fulllolfolder, "LoLStudio2dominion.json")))
+				if (!Helper.serializeJSON<Recommended>(champion.set.dominion, Path.Combine(fulllolfolder, "LoLStudio2dominion.json")))
 				{
-					champion.@set.dominiondeploy = false;
+					champion.set.dominiondeploy = false;
 				}
 			}
-			if (champion.@set.twisteddeploy)
+			if (champion.set.twisteddeploy)
 			{
-				if (!Helper.serializeJSON<Recommended>(champion.@set.twisted, Path.Combine(fulllolfolder, "LoLStudio2twisted.json")))
+				if (!Helper.serializeJSON<Recommended>(champion.set.twisted, Path.Combine(fulllolfolder, "LoLStudio2twisted.json")))
 				{
-					champion.@set.twisteddeploy = false;
+					champion.set.twisteddeploy = false;
 				}
 			}
 			return true;

@@ -2437,7 +2437,6 @@ namespace LoLStudio2
             lChampionName.Text = champion.displayName;
             lChampionTitle.Text = champion.title;
 
-            lChampionTags.Text = "";
             lChampionTags.Text = champion.tags;
 
             int liked = champion.custom.liked, won = champion.custom.won;

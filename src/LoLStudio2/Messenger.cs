@@ -82,7 +82,7 @@ namespace LoLStudio2 {
         }
     }
 
-    // NEW MESSENGER
+    // Dispatches typed messages to the receivers registered for their type
     public class Msg {
         public static List<Tuple<Type, receiver>> targets = new List<Tuple<Type, receiver>>();
 

@@ -512,14 +512,12 @@ namespace LoLStudio2
             success = fun = 0;
             if (won != 0)
             {
-                decimal d = ((decimal) won/(decimal) played)*100;
-                success = Convert.ToInt32(d);
+                success = Convert.ToInt32(((decimal) won/played)*100);
             }
 
             if (liked != 0)
             {
-                decimal d = ((decimal) liked/(decimal) played)*100;
-                fun = Convert.ToInt32(d);
+                fun = Convert.ToInt32(((decimal) liked/played)*100);
             }
 
             love = played + (2*won) + (3*liked);

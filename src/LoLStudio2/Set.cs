@@ -94,7 +94,7 @@ namespace LoLStudio2
                 {
                     if (c.GetType() == typeof (Label) && c.Tag.ToString() != "0000")
                     {
-                        Int32.TryParse((c.Controls[0].Text), out i);
+                        Int32.TryParse(c.Controls[0].Text, out i);
                         Block.Element element = new Block.Element(c.Tag.ToString(),i);
                         block.items.Add(element);
                     }
