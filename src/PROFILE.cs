@@ -22,7 +22,9 @@ namespace LoLStudio2
 
             PROFILE.champion = champion;
 
+            if (lPortrait.Image != null) lPortrait.Image.Dispose();
             lPortrait.Image = Helper.resizeImage(champion.portraitImage, lPortrait.Width, lPortrait.Height);
+            if (lIcon.Image != null) lIcon.Image.Dispose();
             lIcon.Image = Helper.resizeImage(champion.iconImage, lIcon.Width, lIcon.Height);
             lName.Text = champion.displayName;
             lTitle.Text = champion.title;
@@ -32,7 +34,7 @@ namespace LoLStudio2
 
             lTags.Text = champion.tags;
 
-            tlpSpells.Controls.Clear();
+            Helper.clearControls(tlpSpells.Controls);
             for (int i = 0; i < champion.abilities.Count; i++)
             {
                 tlpSpells.Controls.Add(Factory.createPictureLabel(champion.abilities[i].iconImage, 
@@ -49,7 +51,7 @@ namespace LoLStudio2
                     false, 680, 3, 0));
             }
 
-            flpTips.Controls.Clear();
+            Helper.clearControls(flpTips.Controls);
             flpTips.Controls.Add(Factory.createTableLabel("", true, 858, 5,0));
             flpTips.Controls.Add(Factory.createTableLabel("PLAYER TIPS", true, 858, 5,0));
             String[] splittips = System.Text.RegularExpressions.Regex.Split(champion.tips, @"\*");
@@ -78,7 +80,7 @@ namespace LoLStudio2
 
             
             
-            tlpRating.Controls.Clear();
+            Helper.clearControls(tlpRating.Controls);
             tlpRating.Controls.Add(Factory.createTableLabel("Difficulty", false, 66, 2, 0));
             tlpRating.Controls.Add(Factory.createStatBar(10, champion.ratingDifficulty, 0,0));
             tlpRating.Controls.Add(Factory.createTableLabel("Attack", false, 66, 2, 0));
@@ -115,7 +117,7 @@ namespace LoLStudio2
         private void createLevelTable(Champion champion)
         {
             decimal level = nudLevel.Value - 1;
-            tlpLevel.Controls.Clear();
+            Helper.clearControls(tlpLevel.Controls);
             tlpLevel.Controls.Add(Factory.createTableLabel("Name", true, 106, 2, 0));
             tlpLevel.Controls.Add(Factory.createTableLabel("Base", true, 46, 2, 0));
             tlpLevel.Controls.Add(Factory.createTableLabel("Level", true, 46, 2, 0));

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -38,6 +39,10 @@ namespace LoLStudio2.Tests
         {
             write(path("Data", "Items", "9999", "item.xml"), File.ReadAllText(path("Data", "Items", "1036", "item.xml"))
                 .Replace("<id>1036</id>", "<id>9999</id>").Replace("Long Sword", "Broken").Replace("<price>400</price>", "<price>-1</price>"));
+            string picture = path("Data", "Items", "1052", "icon.png");
+            write(picture, "no picture");
+            Assert.Catch(() => Helper.createImage(picture));
+            File.Open(picture, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
             load();
 
             Assert.AreEqual(3, Global.data.items.Count);
@@ -103,7 +108,9 @@ namespace LoLStudio2.Tests
             CollectionAssert.AreEqual(new[] { "Long Sword", "400" }, texts(get<TableLayoutPanel>("tlpItem")));
             CollectionAssert.AreEqual(new[] { "Hextech Gunblade", "1235" }, texts(get<TableLayoutPanel>("tlpInto")));
 
+            Control shown = get<TableLayoutPanel>("tlpItem").Controls[0];
             clickItem(item(3146).button);
+            Assert.IsTrue(shown.IsDisposed);
             Assert.AreEqual("Hextech Gunblade  ( 1635G )", get<Label>("lItemName").Text);
             CollectionAssert.AreEqual(new[] { "Hextech Gunblade", "800" }, texts(get<TableLayoutPanel>("tlpItem")));
             CollectionAssert.AreEquivalent(new[] { "Long Sword", "400", "Amplifying Tome", "435" }, texts(get<TableLayoutPanel>("tlpFrom")));
@@ -160,8 +167,18 @@ namespace LoLStudio2.Tests
             TableLayoutPanel table = get<TableLayoutPanel>("tlpLevel", profile);
             Assert.AreEqual(20, level.Value);
             CollectionAssert.AreEqual(new[] { "Health", "384", "76", "1828" }, texts(table).Skip(4).Take(4));
+            Control row = table.Controls[0];
             level.Value = 1;
             CollectionAssert.AreEqual(new[] { "Health", "384", "76", "384" }, texts(table).Skip(4).Take(4));
+            Assert.IsTrue(row.IsDisposed);
+
+            // shown again: what it showed before is disposed, pictures too
+            Label spellIcon = (Label)get<TableLayoutPanel>("tlpSpells", profile).Controls[0];
+            Image[] pictures = { spellIcon.Image, get<Label>("lPortrait", profile).Image, get<Label>("lIcon", profile).Image };
+            Control tip = get<FlowLayoutPanel>("flpTips", profile).Controls[0], rating = get<TableLayoutPanel>("tlpRating", profile).Controls[0];
+            click("bProfile");
+            Assert.IsTrue(spellIcon.IsDisposed && tip.IsDisposed && rating.IsDisposed);
+            foreach (Image picture in pictures) Assert.Throws<ArgumentException>(() => { int width = picture.Width; });
         }
 
         [Test]
@@ -223,7 +240,11 @@ namespace LoLStudio2.Tests
         [Test]
         public void J11_itemSet()
         {
+            write(path("Data", "Champions", "Garen", "set.json"), "{ broken");
             load();
+            Assert.IsNull(champion("Garen"));
+            Assert.IsTrue(logged("(set) not valid: Garen"));
+            Assert.AreEqual("{ broken", File.ReadAllText(path("Data", "Champions", "Garen", "set.json")));
             clickChampion("Annie");
             get<ComboBox>("cbMode").SelectedIndex = 1;
             FlowLayoutPanel block = (FlowLayoutPanel)get<FlowLayoutPanel>("flpGrid").Controls[0];
@@ -277,6 +298,8 @@ namespace LoLStudio2.Tests
             Assert.AreEqual(3, Global.data.items.Count);
             Assert.AreEqual(70, item(1036).button.Width);
             Assert.AreEqual(38, champion("Annie").button.Width);
+            foreach (Label wide in new[] { Factory.createItemButton(item(1036), 40, 20), Factory.createChampionButton(champion("Annie"), 40, 20), Factory.createPictureLabel(item(1036).iconImage, 40, 20) })
+                Assert.AreEqual(new[] { 40, 20 }, new[] { wide.Width, wide.Height });
         }
 
         [Test]
@@ -311,6 +334,7 @@ namespace LoLStudio2.Tests
 
             Assert.AreEqual("DrMundo2", Helper.normalize("Dr. Mundo 2!"));
             Assert.AreEqual("khazix", Helper.normalize("Kha'Zix", true));
+            Assert.AreEqual("c:lol key", Helper.normalize("C:/LoL key=", true, true));
         }
 
         // a table of one row: the values given, then each further column holds its own index

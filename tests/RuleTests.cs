@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -98,6 +99,12 @@ namespace LoLStudio2.Tests
             Assert.AreEqual(400 + 1635, item(3999).pricefull);
             clickItem(item(3146).button);
             CollectionAssert.AreEqual(new[] { "Infinity", "400" }, texts(get<TableLayoutPanel>("tlpInto")));
+
+            // an item built from another built item that comes later in the list
+            Func<int, int, int, int, Item> made = (id, price, from, into) => new Item { id = id, price = price, recipesFrom = { new Recipe { recipeItemId = from } }, recipesInto = { new Recipe { buildsToItemId = into } } };
+            List<Item> items = new List<Item> { made(3, 100, 2, 4), made(2, 800, 1, 3), made(1, 400, 0, 2), made(4, 1, 3, 0) };
+            typeof(Loader).GetMethod("validateItems", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { items });
+            Assert.AreEqual(new[] { 1300, 1200, 1301 }, new[] { items[0].pricefull, items[1].pricefull, items[3].pricefull });
         }
 
         [Test]

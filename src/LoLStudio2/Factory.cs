@@ -8,7 +8,7 @@ namespace LoLStudio2 {
 
         // Creates the champion buttons
         public static Label createChampionButton(Champion champion, int width, int height, int margin = 1, int padding = 0) {
-            Label button = new Label() { AutoSize = false, BackColor = Color.Black, Height = width, Width = height, BorderStyle = System.Windows.Forms.BorderStyle.None, Margin = new System.Windows.Forms.Padding(margin), Padding = new System.Windows.Forms.Padding(padding) };
+            Label button = new Label() { AutoSize = false, BackColor = Color.Black, Width = width, Height = height, BorderStyle = System.Windows.Forms.BorderStyle.None, Margin = new System.Windows.Forms.Padding(margin), Padding = new System.Windows.Forms.Padding(padding) };
             button.Image = Helper.resizeImage(champion.iconImage, width - 2, height - 2);
             if (champion.iconImage.Tag != null) {
                 button.Text = champion.displayName;
@@ -22,7 +22,7 @@ namespace LoLStudio2 {
 
         // Creates the item buttons
         public static Label createItemButton(Item item, int width, int height, bool recommended = false, int margin = 1, int padding = 0) {
-            Label button = new Label() { AutoSize = false, BackColor = Color.Black, Height = width, Width = height, BorderStyle = System.Windows.Forms.BorderStyle.None, Margin = new System.Windows.Forms.Padding(margin), Padding = new System.Windows.Forms.Padding(padding) };
+            Label button = new Label() { AutoSize = false, BackColor = Color.Black, Width = width, Height = height, BorderStyle = System.Windows.Forms.BorderStyle.None, Margin = new System.Windows.Forms.Padding(margin), Padding = new System.Windows.Forms.Padding(padding) };
             button.Image = Helper.resizeImage(item.iconImage, width - 2, height - 2);
             if (item.iconImage.Tag != null) {
                 button.Text = item.name;
@@ -50,7 +50,7 @@ namespace LoLStudio2 {
 
         // Creates picture labels
         public static Label createPictureLabel(Image image, int width, int height, int margin = 1, int padding = 0) {
-            var output = new Label() { AutoSize = false, BackColor = Color.Transparent, Height = width, Width = height, BorderStyle = System.Windows.Forms.BorderStyle.None, Margin = new System.Windows.Forms.Padding(margin), Padding = new System.Windows.Forms.Padding(padding) };
+            var output = new Label() { AutoSize = false, BackColor = Color.Transparent, Width = width, Height = height, BorderStyle = System.Windows.Forms.BorderStyle.None, Margin = new System.Windows.Forms.Padding(margin), Padding = new System.Windows.Forms.Padding(padding) };
             output.Image = Helper.resizeImage(image, width, height);
             return output;
         }

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using System.Xml;
 using System.Xml.Serialization;
@@ -25,23 +26,38 @@ namespace LoLStudio2
 			graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
 			Rectangle rectangle = new Rectangle(0, 0, width, height);
 			graphics.DrawImage(sourceImage, rectangle);
+			graphics.Dispose();
 			return destImage;
 		}
 
 		// create image from file
 		public static Image createImage(string path)
 		{
-			FileStream stream = new FileStream(path, FileMode.Open, FileAccess.Read);
+			// the image keeps reading its stream, so it gets one of its own in memory
+			MemoryStream stream = new MemoryStream(File.ReadAllBytes(path));
 			Image image = Image.FromStream(stream);
-			stream.Close();
 			return image;
+		}
+
+		// remove and dispose controls and the pictures they show
+		public static void clearControls(Control.ControlCollection controls)
+		{
+			Control[] removed = new Control[controls.Count];
+			controls.CopyTo(removed, 0);
+			controls.Clear();
+			foreach (Control control in removed)
+			{
+				Label label = control as Label;
+				if (label != null && label.Image != null) label.Image.Dispose();
+				control.Dispose();
+			}
 		}
 
 		// prepare string
 		public static string normalize(string text, bool lowercase = false, bool inivalue = false)
 		{
 			if (lowercase) text = text.ToLower();
-			if (inivalue) text = Regex.Replace(text, "/[/]/=", string.Empty);
+			if (inivalue) text = Regex.Replace(text, "[/=]", string.Empty);
 			else text = Regex.Replace(text, "[^0-9a-zA-Z]", string.Empty);
 			return text;
 		}

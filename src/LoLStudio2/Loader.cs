@@ -167,7 +167,7 @@ namespace LoLStudio2
 			{
 				foreach (Item simple in complex.itemsFrom)
 				{
-					complex.pricefull += simple.pricefull;
+					complex.pricefull += fullPrice(simple);
 				}
 			}
 			// sum total prices
@@ -179,6 +179,14 @@ namespace LoLStudio2
 				}
 			}
 			return items;
+		}
+
+		// price of an item with all its components, whether or not they were summed yet
+		private static int fullPrice(Item item)
+		{
+			int price = item.price;
+			foreach (Item simple in item.itemsFrom) price += fullPrice(simple);
+			return price;
 		}
 
 		// champions loader
@@ -369,6 +377,7 @@ namespace LoLStudio2
 		private static bool loadSet(Champion champion)
 		{
 			champion.set = Helper.deserializeJSON<Set>(Path.Combine(champion.folder, "set.json"));
+			if (champion.set == null && File.Exists(Path.Combine(champion.folder, "set.json"))) return false;
 			if (champion.set == null)
 			{
 				champion.set = Helper.deserializeJSON<Set>(Path.Combine(champion.folder, "riot.json"));

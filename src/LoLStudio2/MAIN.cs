@@ -2406,18 +2406,18 @@ namespace LoLStudio2
             lItemName.Text = item.name + "  ( " + item.pricefull.ToString() + "G )";
             lItemText.Text = item.description;
 
-            tlpInto.Controls.Clear();
+            Helper.clearControls(tlpInto.Controls);
             foreach (Item into in item.itemsInto)
             {
                 tlpInto.Controls.Add(Factory.createItemButton(into, 40, 40, false, 1, 0), item.itemsInto.IndexOf(into) + 1, 0);
                 tlpInto.Controls.Add(Factory.createItemLabel((into.pricefull - item.pricefull).ToString(), 40, 20, 1, 0), item.itemsInto.IndexOf(into) + 1, 1);
             }
 
-            tlpItem.Controls.Clear();
+            Helper.clearControls(tlpItem.Controls);
             tlpItem.Controls.Add(Factory.createItemButton(item, 60, 60, false, 1, 0), 1, 0);
             tlpItem.Controls.Add(Factory.createItemLabel(item.price.ToString(), 60, 20, 1, 0), 1, 1);
 
-            tlpFrom.Controls.Clear();
+            Helper.clearControls(tlpFrom.Controls);
             foreach (Item from in item.itemsFrom)
             {
                 tlpFrom.Controls.Add(Factory.createItemButton(from, 40, 40, false, 1, 0), item.itemsFrom.IndexOf(from) + 1, 0);
@@ -2433,6 +2433,7 @@ namespace LoLStudio2
 
             Global.data.champion = champion;
 
+            if (lChampionIcon.Image != null) lChampionIcon.Image.Dispose();
             lChampionIcon.Image = Helper.resizeImage(champion.iconImage, lChampionIcon.Width, lChampionIcon.Height);
             lChampionName.Text = champion.displayName;
             lChampionTitle.Text = champion.title;
